@@ -1,0 +1,19 @@
+namespace KanbanStationsDashBorad
+{
+    class DashBoardCommads
+    {
+
+        public string GetStations()
+        {
+            string GetSatationString = "sp_DashBoardgetstation";
+            return GetSatationString;
+        }
+        public string GetPassFail()
+        {
+            string GetPassFailString = "sp_DashBoardpassfail";
+
+            return GetPassFailString;
+        }
+
+    }
+}
