@@ -323,7 +323,7 @@ namespace BinDashBoard {
         //Station Update/Reset Button
         private void stationUpdate_Click(object sender, EventArgs e) {
             try {
-                StationID = Convert.ToString(StationId + 1);
+                StationID = KanbanStationBox.GetItemText(KanbanStationBox.Items[StationId]);
                 StationPDate = Convert.ToDateTime(StationDate);
                 if (!isRunning) {
                     startBtn.Enabled = true;
