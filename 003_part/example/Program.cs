@@ -1,0 +1,19 @@
+using System;
+using System.Data;
+
+namespace SQLConfig.Example
+{
+    // Connects, inserts a part, selects the parts back in order, prints them and disconnects.
+    static class Program
+    {
+        static void Main()
+        {
+            DB db = new DB();
+            db.Connect();
+            db.InsertRow("part", "(SELECT max(part_id) + 1 FROM part), 'Example part', 30, 10");
+            foreach (DataRow row in db.SelectTable("part", "*", "part_id", "ALL").Rows)
+                Console.WriteLine(string.Join(" | ", row.ItemArray));
+            db.Disconnect();
+        }
+    }
+}
