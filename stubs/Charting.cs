@@ -11,7 +11,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public enum ChartValueType { Int32 }
     public enum LightStyle { Realistic }
-    public enum SeriesChartType { Column, Doughnut }
+    public enum SeriesChartType { Doughnut }
 
     public class ChartArea3DStyle
     {
