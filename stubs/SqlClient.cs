@@ -2,6 +2,7 @@
 // SQLConfig.DB calls) hand every call on to PostgreSQL through Npgsql.
 namespace System.Data.SqlClient
 {
+    using System.Collections.Generic;
     using Npgsql;
 
     class SqlConnection
@@ -39,30 +40,40 @@ namespace System.Data.SqlClient
         public SqlConnection Connection { get; set; }
         public SqlTransaction Transaction { get; set; }
         public string CommandText { get; set; }
+        public SqlParameterCollection Parameters { get; } = new SqlParameterCollection();
 
         public int ExecuteNonQuery()
         {
-            using (NpgsqlCommand command = new NpgsqlCommand(CommandText, Connection.Npgsql))
+            using (NpgsqlCommand command = ToNpgsql())
                 return command.ExecuteNonQuery();
         }
 
         public void Dispose() { }
+
+        internal NpgsqlCommand ToNpgsql()
+        {
+            NpgsqlCommand command = new NpgsqlCommand(CommandText, Connection.Npgsql);
+            foreach (KeyValuePair<string, object> parameter in Parameters)
+                command.Parameters.AddWithValue(parameter.Key, parameter.Value);
+            return command;
+        }
+    }
+
+    class SqlParameterCollection : Dictionary<string, object>
+    {
+        public void AddWithValue(string parameterName, object value) { Add(parameterName, value); }
     }
 
     class SqlDataAdapter
     {
-        readonly string selectCommandText;
-        readonly SqlConnection selectConnection;
+        readonly SqlCommand selectCommand;
 
-        public SqlDataAdapter(string selectCommandText, SqlConnection selectConnection)
-        {
-            this.selectCommandText = selectCommandText;
-            this.selectConnection = selectConnection;
-        }
+        public SqlDataAdapter(SqlCommand selectCommand) { this.selectCommand = selectCommand; }
 
         public int Fill(DataTable table)
         {
-            return new NpgsqlDataAdapter(selectCommandText, selectConnection.Npgsql).Fill(table);
+            using (NpgsqlCommand command = selectCommand.ToNpgsql())
+                return new NpgsqlDataAdapter(command).Fill(table);
         }
     }
 }

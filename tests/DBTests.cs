@@ -24,12 +24,14 @@ public class DBTests : IDisposable
     public void InsertedRowsAreSelectedWhereAndInOrder()
     {
         Assert.True(db.isConnected);
-        Assert.Equal(1, db.InsertRow("part", "901, 'Screw', 10, 2"));
-        Assert.Equal(1, db.InsertRow("part", "902, 'Clip', 20, 4"));
+        Assert.Equal(1, db.InsertRow("part", 901, "Screw", 10, 2));
+        Assert.Equal(1, db.InsertRow("part", 902, "Driver's clip", 20, 4));
 
-        DataTable parts = db.SelectTable("part", "part_id, part_name", "part_id DESC", "part_id > 900");
+        DataTable parts = db.SelectTable("part", "part_id, part_name", "part_id DESC", "part_id > @p0", 900);
 
-        Assert.Equal(new[] { "902 Clip", "901 Screw" }, parts.Rows.Cast<DataRow>().Select(row => row[0] + " " + row[1]));
+        Assert.Equal(new[] { "902 Driver's clip", "901 Screw" }, parts.Rows.Cast<DataRow>().Select(row => row[0] + " " + row[1]));
+        // the values are parameters: a quote in them is data, not SQL
+        Assert.Equal(1, db.SelectTable("part", "*", "ALL", "part_name = @p0", "Driver's clip").Rows.Count);
     }
 
     [Fact]
@@ -41,9 +43,9 @@ public class DBTests : IDisposable
     [Fact]
     public void FailingInsertThrowsLeavesNoRowAndTheConnectionUsable()
     {
-        Assert.ThrowsAny<Exception>(() => db.InsertRow("part", "901, 'Screw', 10, 2), (901, 'Duplicate', 1, 1"));
+        Assert.ThrowsAny<Exception>(() => db.InsertRow("part", 901, "Screw"));
 
         Assert.Equal(0, db.SelectTable("part", "*", "ALL", "part_id = 901").Rows.Count);
-        Assert.Equal(1, db.InsertRow("part", "901, 'Screw', 10, 2"));
+        Assert.Equal(1, db.InsertRow("part", 901, "Screw", 10, 2));
     }
 }

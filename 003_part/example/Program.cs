@@ -10,7 +10,8 @@ namespace SQLConfig.Example
         {
             DB db = new DB();
             db.Connect();
-            db.InsertRow("part", "(SELECT max(part_id) + 1 FROM part), 'Example part', 30, 10");
+            int partId = Convert.ToInt32(db.SelectTable("part", "max(part_id) + 1", "ALL", "ALL").Rows[0][0]);
+            db.InsertRow("part", partId, "Example part", 30, 10);
             foreach (DataRow row in db.SelectTable("part", "*", "part_id", "ALL").Rows)
                 Console.WriteLine(string.Join(" | ", row.ItemArray));
             db.Disconnect();

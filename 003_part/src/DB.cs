@@ -43,8 +43,8 @@ namespace SQLConfig
 
         }
 
-        public DataTable SelectTable(string table, string fields, string order, string where)
-        {   //выборка из таблицы table, поля fields, упорядоченные order, при условии where
+        public DataTable SelectTable(string table, string fields, string order, string where, params object[] values)
+        {   //выборка из таблицы table, поля fields, упорядоченные order, при условии where (значения @p0, @p1... из values)
             try
             {
                 string query = "SELECT " + fields + " FROM " + table;            
@@ -55,7 +55,8 @@ namespace SQLConfig
                 conn.Open();                                
                 cmd.Connection = conn;
                 cmd.CommandText = query;
-                SqlDataAdapter Ada = new SqlDataAdapter(query, conn);
+                AddParameters(values);
+                SqlDataAdapter Ada = new SqlDataAdapter(cmd);
                 DataTable Res = new DataTable();
                 Ada.Fill(Res);
                 conn.Close();
@@ -65,7 +66,7 @@ namespace SQLConfig
 
         }
 
-        public int InsertRow(string table, string values)
+        public int InsertRow(string table, params object[] values)
         {   //вставка строки в таблицу table, с массивом значений values
             conn.Open();            
             cmd.Connection = conn;
@@ -74,13 +75,25 @@ namespace SQLConfig
             int rows = 0;
             try
             {
-                cmd.CommandText = "INSERT INTO " + table + " VALUES (" +  values + ");";
+                cmd.CommandText = "INSERT INTO " + table + " VALUES (" + AddParameters(values) + ");";
                 rows = cmd.ExecuteNonQuery();
                 trans.Commit();
                 conn.Close();
                 return rows;
             }
             catch (Exception err) { trans.Rollback(); conn.Close(); throw err; }
+        }
+
+        string AddParameters(object[] values)
+        {   //значения values передаются параметрами @p0, @p1... команды cmd
+            cmd.Parameters.Clear();
+            string[] names = new string[values.Length];
+            for (int i = 0; i < values.Length; i++)
+            {
+                names[i] = "@p" + i;
+                cmd.Parameters.AddWithValue(names[i], values[i]);
+            }
+            return string.Join(", ", names);
         }
     }
 }
