@@ -1,7 +1,8 @@
 // Stand-in for System.Data.OleDb: Mono has no OleDb provider and no SQL Server runs here, so these
 // classes (only the members the dashboards call) hand every call on to PostgreSQL through Npgsql.
 // A stored-procedure command runs the function of that name with its input parameters; its output
-// and return-value parameters then take the first row's columns of the same name ("@" dropped).
+// parameters then take the first row's columns of the same name ("@" dropped), and its one
+// return-value parameter the first row's first column.
 namespace System.Data.OleDb
 {
     using System.Collections.Generic;
@@ -56,9 +57,15 @@ namespace System.Data.OleDb
                 using (NpgsqlDataReader reader = command.ExecuteReader())
                 {
                     if (reader.Read())
+                    {
                         foreach (OleDbParameter parameter in Parameters)
-                            if (parameter.Direction != ParameterDirection.Input)
+                            if (parameter.Direction == ParameterDirection.Output)
                                 parameter.Value = reader[parameter.ParameterName.TrimStart('@')];
+                        // a command has one return value: the procedure's, here the first column
+                        OleDbParameter returnValue = Parameters.Find(parameter => parameter.Direction == ParameterDirection.ReturnValue);
+                        if (returnValue != null)
+                            returnValue.Value = reader[0];
+                    }
                     return reader.RecordsAffected;
                 }
             }

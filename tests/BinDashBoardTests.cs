@@ -70,6 +70,12 @@ public class BinDashBoardTests : System.IDisposable
         Assert.Equal(new[] { Color.Green, Color.YellowGreen, Color.Red, Color.DarkOrange, Color.DarkOrange, Color.Green },
             bars.Select(bar => Get<ProgressBar>(form, bar).ForeColor));
 
+        // a bin above its maximum fills its bar and counts on
+        Database.Run("UPDATE Bin SET quantity = 70 WHERE station_id IN (901, 902) AND part_id = 1");
+        Raise(form, "DashboardRefresh_Tick");
+        Assert.Equal(new[] { "117 %", "(70/60)" }, new[] { "hPercent", "HP" }.Select(label => Get<Label>(form, label).Text));
+        Assert.Equal(60, Get<ProgressBar>(form, "HarnestPro").Value);
+
         Raise(form, "stopBtn_Click");
         Assert.False(Get<Timer>(form, "DashboardRefresh").Enabled);
         Assert.True(Get<Button>(form, "startBtn").Enabled);

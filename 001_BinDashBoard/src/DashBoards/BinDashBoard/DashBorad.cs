@@ -29,7 +29,7 @@ namespace BinDashBoard {
         DashBoardConnection DBCON = new DashBoardConnection();
         DashBoardCommands DBCMD = new DashBoardCommands();
         private bool isRunning = false;
-        private const int BinMin = 1;
+        private const int BinMin = 0;
         private const int BinLow = 25;
         private const int BinMid = 50;
         private const int BinHigh = 75;
@@ -152,22 +152,22 @@ namespace BinDashBoard {
         //Update Dashboard Progress Bars
         private void DashBoardData() {
             if (HarnessValue >= BinMin) {
-                HarnestPro.Value = HarnessValue;
+                HarnestPro.Value = Math.Min(HarnessValue, HarnessMax);
             }
             if (ReflectorValue >= BinMin) {
-                ReflectorPro.Value = ReflectorValue;
+                ReflectorPro.Value = Math.Min(ReflectorValue, ReflectorMax);
             }
             if (HousingValue >= BinMin) {
-                HousingPro.Value = HousingValue;
+                HousingPro.Value = Math.Min(HousingValue, HousingMax);
             }
             if (LensValue >= BinMin) {
-                LensPro.Value = LensValue;
+                LensPro.Value = Math.Min(LensValue, LensMax);
             }
             if (BulbValue >= BinMin) {
-                BulbPro.Value = BulbValue;
+                BulbPro.Value = Math.Min(BulbValue, BulbMax);
             }
             if (BezelValue >= BinMin) {
-                BezelPro.Value = BezelValue;
+                BezelPro.Value = Math.Min(BezelValue, BezelMax);
             }
         }
 
@@ -182,7 +182,7 @@ namespace BinDashBoard {
             BinResult = (int)(Math.Round(((Convert.ToDouble(HarnessValue) / Convert.ToDouble(HarnessMax)) * BinPercentage)));
             hPercent.Text = BinResult.ToString() + " %";
             HP.Text = "(" + HarnessValue + "/" + HarnessMax + ")";
-            if (BinResult > BinHigh) {
+            if (BinResult >= BinHigh) {
                 HarnestPro.ForeColor = Color.Green;
             }
             if (BinResult < BinHigh) {
@@ -199,7 +199,7 @@ namespace BinDashBoard {
             BinResult = (int)(Math.Round(((Convert.ToDouble(ReflectorValue) / Convert.ToDouble(ReflectorMax)) * BinPercentage)));
             rPercent.Text = BinResult.ToString() + " %";
             RP.Text = "(" + ReflectorValue + "/" + ReflectorMax + ")";
-            if (BinResult > BinHigh) {
+            if (BinResult >= BinHigh) {
                 ReflectorPro.ForeColor = Color.Green;
             }
             if (BinResult < BinHigh) {
@@ -216,7 +216,7 @@ namespace BinDashBoard {
             BinResult = (int)(Math.Round(((Convert.ToDouble(HousingValue) / Convert.ToDouble(HousingMax)) * BinPercentage)));
             hoPercent.Text = BinResult.ToString() + " %";
             HP2.Text = "(" + HousingValue + "/" + HousingMax + ")";
-            if (BinResult > BinHigh) {
+            if (BinResult >= BinHigh) {
                 HousingPro.ForeColor = Color.Green;
             }
             if (BinResult < BinHigh) {
@@ -233,7 +233,7 @@ namespace BinDashBoard {
             BinResult = (int)(Math.Round(((Convert.ToDouble(LensValue) / Convert.ToDouble(LensMax)) * BinPercentage)));
             lPercent.Text = BinResult.ToString() + " %";
             LP.Text = "(" + LensValue + "/" + LensMax + ")";
-            if (BinResult > BinHigh) {
+            if (BinResult >= BinHigh) {
                 LensPro.ForeColor = Color.Green;
             }
             if (BinResult < BinHigh) {
@@ -250,7 +250,7 @@ namespace BinDashBoard {
             BinResult = (int)(Math.Round(((Convert.ToDouble(BulbValue) / Convert.ToDouble(BulbMax)) * BinPercentage)));
             buPercent.Text = BinResult.ToString() + " %";
             BP.Text = "(" + BulbValue + "/" + BulbMax + ")";
-            if (BinResult > BinHigh) {
+            if (BinResult >= BinHigh) {
                 BulbPro.ForeColor = Color.Green;
             }
             if (BinResult < BinHigh) {
@@ -267,7 +267,7 @@ namespace BinDashBoard {
             BinResult = (int)(Math.Round(((Convert.ToDouble(BezelValue) / Convert.ToDouble(BezelMax)) * BinPercentage)));
             bePercent.Text = BinResult.ToString() + " %";
             BP2.Text = "(" + BezelValue + "/" + BezelMax + ")";
-            if (BinResult > BinHigh) {
+            if (BinResult >= BinHigh) {
                 BezelPro.ForeColor = Color.Green;
             }
             if (BinResult < BinHigh) {
@@ -301,22 +301,26 @@ namespace BinDashBoard {
         //Data reader handler
         private DataTable BinCommand(string CommandString) {
             OleDbConnection cn = new OleDbConnection(DashBoardConnectionString);
-            cn.Open();
-            OleDbCommand cmd = cn.CreateCommand();
-            cmd.CommandType = CommandType.Text;
-            cmd.CommandText = CommandString;
-            cmd.ExecuteNonQuery();
+            try {
+                cn.Open();
+                OleDbCommand cmd = cn.CreateCommand();
+                cmd.CommandType = CommandType.Text;
+                cmd.CommandText = CommandString;
+                cmd.ExecuteNonQuery();
 
-            DataTable BinTable = new DataTable();
-            OleDbDataAdapter BinAdapter = new OleDbDataAdapter(cmd);
-            BinAdapter.Fill(BinTable);
-            cn.Close();
-            return BinTable;
+                DataTable BinTable = new DataTable();
+                OleDbDataAdapter BinAdapter = new OleDbDataAdapter(cmd);
+                BinAdapter.Fill(BinTable);
+                return BinTable;
+            }
+            finally {
+                cn.Close();
+            }
         }
 
         //On Combo Box Select Event
         private void KanbanStationBox_SelectedIndexChanged(object sender, EventArgs e) {
-            StationDate = KanbanStationBox.SelectedValue.ToString();
+            StationDate = Convert.ToString(KanbanStationBox.SelectedValue);
             StationId = KanbanStationBox.SelectedIndex;
         }
 
@@ -338,9 +342,10 @@ namespace BinDashBoard {
 
         //Retrieve Bin Data for Active Station
         private void StationSelection() {
+            OleDbConnection cn = null;
             try {
                 runningPIC.Image = (Image)BinDashBoard.Properties.Resources.waiting;
-                OleDbConnection cn = new OleDbConnection(DashBoardConnectionString);
+                cn = new OleDbConnection(DashBoardConnectionString);
                 OleDbCommand cmd = new OleDbCommand(DBCMD.GetBinData(), cn);
                 cmd.CommandType = CommandType.StoredProcedure;
                 OleDbParameter paramStationId = new OleDbParameter("@paramStationId", OleDbType.Integer);
@@ -352,22 +357,22 @@ namespace BinDashBoard {
                 paramDateProduction.Direction = ParameterDirection.Input;
                 cmd.Parameters.Add(paramDateProduction);
                 OleDbParameter paramHarnessOut  = new OleDbParameter("@paramHarnessOut", OleDbType.Integer);
-                paramHarnessOut.Direction = ParameterDirection.ReturnValue;
+                paramHarnessOut.Direction = ParameterDirection.Output;
                 cmd.Parameters.Add(paramHarnessOut);
                 OleDbParameter paramReflectorOut = new OleDbParameter("@paramReflectorOut", OleDbType.Integer);
-                paramReflectorOut.Direction = ParameterDirection.ReturnValue;
+                paramReflectorOut.Direction = ParameterDirection.Output;
                 cmd.Parameters.Add(paramReflectorOut);
                 OleDbParameter paramHousingOut = new OleDbParameter("@paramHousingOut", OleDbType.Integer);
-                paramHousingOut.Direction = ParameterDirection.ReturnValue;
+                paramHousingOut.Direction = ParameterDirection.Output;
                 cmd.Parameters.Add(paramHousingOut);
                 OleDbParameter paramLensOut = new OleDbParameter("@paramLensOut", OleDbType.Integer);
-                paramLensOut.Direction = ParameterDirection.ReturnValue;
+                paramLensOut.Direction = ParameterDirection.Output;
                 cmd.Parameters.Add(paramLensOut);
                 OleDbParameter paramBulbOut = new OleDbParameter("@paramBulbOut", OleDbType.Integer);
-                paramBulbOut.Direction = ParameterDirection.ReturnValue;
+                paramBulbOut.Direction = ParameterDirection.Output;
                 cmd.Parameters.Add(paramBulbOut);
                 OleDbParameter paramBezelOut = new OleDbParameter("@paramBezelOut", OleDbType.Integer);
-                paramBezelOut.Direction = ParameterDirection.ReturnValue;
+                paramBezelOut.Direction = ParameterDirection.Output;
                 cmd.Parameters.Add(paramBezelOut);
                 cn.Open();
                 cmd.ExecuteNonQuery();
@@ -382,8 +387,11 @@ namespace BinDashBoard {
                 runningPIC.Image = (Image)BinDashBoard.Properties.Resources.ok;
             }
             catch {
-                MessageBox.Show("Error retrieving current station bin data", "Bin Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                if (cn != null) {
+                    cn.Close();
+                }
                 DashboardRefresh.Stop();
+                MessageBox.Show("Error retrieving current station bin data", "Bin Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 startBtn.Enabled = true;
                 stopBtn.Enabled = false;
                 isRunning = false;
@@ -393,8 +401,9 @@ namespace BinDashBoard {
 
         //Get Bin Part Configuration Settings
         private void GetPartConfig() {
+            OleDbConnection cn = null;
             try {
-                OleDbConnection cn = new OleDbConnection(DashBoardConnectionString);
+                cn = new OleDbConnection(DashBoardConnectionString);
                 cn.Open();
                 OleDbCommand cmd = cn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
@@ -440,6 +449,11 @@ namespace BinDashBoard {
                 cn.Close();
             }
             catch {
+                if (cn != null) {
+                    cn.Close();
+                }
+                KanbanStationBox.Enabled = false;
+                stationUpdate.Enabled = false;
                 connectionPIC.Image = (Image)BinDashBoard.Properties.Resources.error;
                 MessageBox.Show("Unable to retrieve parts data.\nPlease check database connection settings\nThe incorrect database may have been chosen.", "Database Read Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 DashBoardConnectionString = DBCON.KanbanConnection();
