@@ -66,22 +66,21 @@ public class StationDashBoardTests : System.IDisposable
         Raise(form, "connectBtn_Click");
         Raise(form, "startBtn_Click");
         Raise(form, "refreahRate_Tick");
-        Raise(form, "refreahRate_Tick"); // percentages and colours show the counts of the tick before
 
         Assert.Equal(new[] { "32", "2", "30", "6", "16", "20" }, Texts(form, "p1Pass", "p1Fail", "p2Pass", "p2Fail", "p3Pass", "p3Fail"));
         Assert.Equal(new[] { "80 %", "5 %", "50 %", "10 %", "20 %", "25 %" },
             Texts(form, "p1PassPercent", "p1FailPercent", "p2PassPercent", "p2FailPercent", "p3PassPercent", "p3FailPercent"));
         string[] bars = { "p1PassBar", "p1FailBar", "p2PassBar", "p2FailBar", "p3PassBar", "p3FailBar" };
         Assert.Equal(new[] { 32, 2, 30, 6, 16, 20 }, bars.Select(bar => Get<ProgressBar>(form, bar).Value));
-        // above 75 green, under 75 yellow-green, under 50 orange, under 25 red
-        Assert.Equal(new[] { Color.Green, Color.Red, Color.YellowGreen, Color.Red, Color.Red, Color.DarkOrange },
+        // from 75 green, under 75 yellow-green, under 50 orange, under 25 red; fail bars by the share that did not fail
+        Assert.Equal(new[] { Color.Green, Color.Green, Color.YellowGreen, Color.Green, Color.Red, Color.Green },
             bars.Select(bar => Get<ProgressBar>(form, bar).ForeColor));
 
-        // profile quotas count every lamp, the total quota only the passed ones
+        // quotas count every lamp
         Assert.Equal(new[] { "106/180", "34/40", "36/60", "36/80" }, Texts(form, "T0", "T1", "T2", "T3"));
-        Assert.Equal(new[] { "43 %", "85 %", "60 %", "45 %" }, Texts(form, "PQ0", "PQ1", "PQ2", "PQ3"));
+        Assert.Equal(new[] { "59 %", "85 %", "60 %", "45 %" }, Texts(form, "PQ0", "PQ1", "PQ2", "PQ3"));
         string[] quotas = { "qProgress", "p1QProgress", "p2QProgress", "p3QProgress" };
-        Assert.Equal(new[] { 43, 85, 60, 45 }, quotas.Select(bar => Get<ProgressBar>(form, bar).Value));
+        Assert.Equal(new[] { 59, 85, 60, 45 }, quotas.Select(bar => Get<ProgressBar>(form, bar).Value));
         // quota bars are coloured by the passed lamps alone
         Assert.Equal(new[] { Color.DarkOrange, Color.Green, Color.YellowGreen, Color.Red }, quotas.Select(bar => Get<ProgressBar>(form, bar).ForeColor));
 
@@ -103,6 +102,23 @@ public class StationDashBoardTests : System.IDisposable
         Assert.Equal(new[] { "45", "1" }, Texts(form, "p1Pass", "p1Fail"));
         Assert.Equal(new[] { "46/40", "115 %" }, Texts(form, "T1", "PQ1"));
         Assert.Equal(new[] { 0, 0, 0 }, new[] { "p1PassBar", "p1FailBar", "p1QProgress" }.Select(bar => Get<ProgressBar>(form, bar).Value));
-        Assert.Equal(25, Get<ProgressBar>(form, "qProgress").Value);
+        Assert.Equal(26, Get<ProgressBar>(form, "qProgress").Value);
+    }
+
+    [Fact]
+    public void FailingProfileReadLeavesTheTickRunning()
+    {
+        Raise(form, "connectBtn_Click");
+        Database.Run("ALTER FUNCTION sp_DashByProfile() RENAME TO sp_DashByProfile_off");
+        try
+        {
+            Raise(form, "refreahRate_Tick");
+        }
+        finally
+        {
+            Database.Run("ALTER FUNCTION sp_DashByProfile_off() RENAME TO sp_DashByProfile");
+        }
+
+        Assert.Equal("0/180", Get<Label>(form, "T0").Text);
     }
 }

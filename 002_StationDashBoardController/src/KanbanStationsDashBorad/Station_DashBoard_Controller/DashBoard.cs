@@ -87,17 +87,23 @@ namespace KanbanStationsDashBorad
         private DataTable DashCommands(string commandString)
         {
             OleDbConnection conn = new OleDbConnection(DashBoardConnectionString);
-            conn.Open();
-            OleDbCommand CMD = conn.CreateCommand();
-            CMD.CommandType = CommandType.StoredProcedure;
-            CMD.CommandText = commandString;
-            CMD.ExecuteNonQuery();
-            DataTable sqlResults = new DataTable();
-            OleDbDataAdapter dataAdapter = new OleDbDataAdapter(CMD);
-            dataAdapter.Fill(sqlResults);
-            conn.Close();
+            try
+            {
+                conn.Open();
+                OleDbCommand CMD = conn.CreateCommand();
+                CMD.CommandType = CommandType.StoredProcedure;
+                CMD.CommandText = commandString;
+                CMD.ExecuteNonQuery();
+                DataTable sqlResults = new DataTable();
+                OleDbDataAdapter dataAdapter = new OleDbDataAdapter(CMD);
+                dataAdapter.Fill(sqlResults);
 
-            return sqlResults;
+                return sqlResults;
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         private void productionReport()
@@ -151,14 +157,21 @@ namespace KanbanStationsDashBorad
         private void productionStatus()
         {
             OleDbConnection conn = new OleDbConnection(DashBoardConnectionString);
-            conn.Open();
-            OleDbCommand CMD = conn.CreateCommand();
-            CMD.CommandType = CommandType.StoredProcedure;
-            CMD.CommandText = "sp_DashByProfile";
-            CMD.ExecuteNonQuery();
             DataTable sqlResults = new DataTable();
-            OleDbDataAdapter dataAdapter = new OleDbDataAdapter(CMD);
-            dataAdapter.Fill(sqlResults);
+            try
+            {
+                conn.Open();
+                OleDbCommand CMD = conn.CreateCommand();
+                CMD.CommandType = CommandType.StoredProcedure;
+                CMD.CommandText = "sp_DashByProfile";
+                CMD.ExecuteNonQuery();
+                OleDbDataAdapter dataAdapter = new OleDbDataAdapter(CMD);
+                dataAdapter.Fill(sqlResults);
+            }
+            catch
+            {
+                runningPic.Image = Properties.Resources.error;
+            }
             conn.Close();
             foreach (DataRow row in sqlResults.Rows)
             {
@@ -281,19 +294,19 @@ namespace KanbanStationsDashBorad
                 if (JouniorPass <= JouniorMax)
                 {
                     p1PassBar.Value = JouniorPass;
-                    p1FailBar.Value = JouniorFail;
+                    p1FailBar.Value = Math.Min(JouniorFail, JouniorMax);
                 }
 
                 if (SeniorPass <= SeniorMax)
                 {
                     p2PassBar.Value = SeniorPass;
-                    p2FailBar.Value = SeniorFail;
+                    p2FailBar.Value = Math.Min(SeniorFail, SeniorMax);
                 }
 
                 if (SuperPass <= SuperMax)
                 {
                     p3PassBar.Value = SuperPass;
-                    p3FailBar.Value = SuperFail;
+                    p3FailBar.Value = Math.Min(SuperFail, SuperMax);
                 }
                 pStatus.Image = Properties.Resources.ok;
             }
@@ -317,7 +330,7 @@ namespace KanbanStationsDashBorad
                 SeniorQuota = (int)Math.Round(((double)(SeniorPass + SeniorFail) / (double)SeniorMax) * qPercentage);
                 SuperQuota = (int)Math.Round(((double)(SuperPass + SuperFail) / (double)SuperMax) * qPercentage);
 
-                TotalQuota = (int)Math.Round(((double)(SuperPass + SeniorPass + JouniorPass) / (double)(SuperMax + SeniorMax + JouniorMax)) * qPercentage);
+                TotalQuota = (int)Math.Round(((double)totalstationvalue / (double)(SuperMax + SeniorMax + JouniorMax)) * qPercentage);
 
                 if (TotalQuota <= qPercentage)
                 {
@@ -361,8 +374,8 @@ namespace KanbanStationsDashBorad
         {
             productionReport();
             stationSummery();
-            DashBoardDataStatus();
             productionStatus();
+            DashBoardDataStatus();
             ProductionBar();
             QuotaAmount();
         }
@@ -372,7 +385,7 @@ namespace KanbanStationsDashBorad
             //Jounio Pass Bar Quota Colouring
             qResult = (int)Math.Round(((double)JouniorPass / (double)JouniorMax) * qPercentage);
             p1PassPercent.Text = qResult.ToString() + " %";
-            if (qResult > qHigh)
+            if (qResult >= qHigh)
             {
                 p1PassBar.ForeColor = Color.Green;
             }
@@ -392,7 +405,8 @@ namespace KanbanStationsDashBorad
             //Jounior Fail Bar Quota Colouring
             qResult = (int)Math.Round(((double)JouniorFail / (double)JouniorMax) * qPercentage);
             p1FailPercent.Text = qResult.ToString() + " %";
-            if (qResult > qHigh)
+            qResult = qPercentage - qResult;//few failures are great
+            if (qResult >= qHigh)
             {
                 p1FailBar.ForeColor = Color.Green;
             }
@@ -412,7 +426,7 @@ namespace KanbanStationsDashBorad
             //Senior Pass Bar Quota Colouring
             qResult = (int)Math.Round(((double)SeniorPass / (double)SeniorMax) * qPercentage);
             p2PassPercent.Text = qResult.ToString() + " %";
-            if (qResult > qHigh)
+            if (qResult >= qHigh)
             {
                 p2PassBar.ForeColor = Color.Green;
             }
@@ -432,7 +446,8 @@ namespace KanbanStationsDashBorad
             //Senior Fail Bar Quota Colouring
             qResult = (int)Math.Round(((double)SeniorFail / (double)SeniorMax) * qPercentage);
             p2FailPercent.Text = qResult.ToString() + " %";
-            if (qResult > qHigh)
+            qResult = qPercentage - qResult;//few failures are great
+            if (qResult >= qHigh)
             {
                 p2FailBar.ForeColor = Color.Green;
             }
@@ -453,7 +468,7 @@ namespace KanbanStationsDashBorad
             //Super Pass Bar Quota Colouring
             qResult = (int)Math.Round(((double)SuperPass / (double)SuperMax) * qPercentage);
             p3PassPercent.Text = qResult.ToString() + " %";
-            if (qResult > qHigh)
+            if (qResult >= qHigh)
             {
                 p3PassBar.ForeColor = Color.Green;
             }
@@ -473,7 +488,8 @@ namespace KanbanStationsDashBorad
             //Super Fail Bar Quota Colouring
             qResult = (int)Math.Round(((double)SuperFail / (double)SuperMax) * qPercentage);
             p3FailPercent.Text = qResult.ToString() + " %";
-            if (qResult > qHigh)
+            qResult = qPercentage - qResult;//few failures are great
+            if (qResult >= qHigh)
             {
                 p3FailBar.ForeColor = Color.Green;
             }
@@ -493,7 +509,7 @@ namespace KanbanStationsDashBorad
 
             //Quota
             qResult = (int)Math.Round(((double)(SuperPass + SeniorPass + JouniorPass) / (double)(SuperMax+SeniorMax+JouniorMax)) *qPercentage);
-            if (qResult > qHigh)
+            if (qResult >= qHigh)
             {
                 qProgress.ForeColor = Color.Green;
             }
@@ -511,7 +527,7 @@ namespace KanbanStationsDashBorad
             }
 
             qResult = (int)Math.Round(((double)(SeniorPass) / (double)(SeniorMax)) * qPercentage);
-            if (qResult > qHigh)
+            if (qResult >= qHigh)
             {
                 p2QProgress.ForeColor = Color.Green;
             }
@@ -529,7 +545,7 @@ namespace KanbanStationsDashBorad
             }
 
             qResult = (int)Math.Round(((double)(SuperPass) / (double)(SuperMax)) * qPercentage);
-            if (qResult > qHigh)
+            if (qResult >= qHigh)
             {
                 p3QProgress.ForeColor = Color.Green;
             }
@@ -547,7 +563,7 @@ namespace KanbanStationsDashBorad
             }
 
             qResult = (int)Math.Round(((double)(JouniorPass) / (double)(JouniorMax)) * qPercentage);
-            if (qResult > qHigh)
+            if (qResult >= qHigh)
             {
                 p1QProgress.ForeColor = Color.Green;
             }
