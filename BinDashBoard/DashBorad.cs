@@ -20,7 +20,7 @@ namespace BinDashBoard {
         private int LensValue = 0;
         private int BulbValue = 0;
         private int BezelValue = 0;
-        private int StationId = 0;
+        private int StationIndex = 0;
         private double BinResult = 0;
         private string StationDate = "";
         private string DashBoardConnectionString = "";
@@ -321,13 +321,13 @@ namespace BinDashBoard {
         //On Combo Box Select Event
         private void KanbanStationBox_SelectedIndexChanged(object sender, EventArgs e) {
             StationDate = Convert.ToString(KanbanStationBox.SelectedValue);
-            StationId = KanbanStationBox.SelectedIndex;
+            StationIndex = KanbanStationBox.SelectedIndex;
         }
 
         //Station Update/Reset Button
         private void stationUpdate_Click(object sender, EventArgs e) {
             try {
-                StationID = KanbanStationBox.GetItemText(KanbanStationBox.Items[StationId]);
+                StationID = KanbanStationBox.GetItemText(KanbanStationBox.Items[StationIndex]);
                 StationPDate = Convert.ToDateTime(StationDate);
                 if (!isRunning) {
                     startBtn.Enabled = true;

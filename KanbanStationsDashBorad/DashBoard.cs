@@ -14,7 +14,7 @@ namespace KanbanStationsDashBorad
 
         DashBoardCommads DBC = new DashBoardCommads();
 
-        bool isConnecting = false;
+        bool isConnected = false;
 
         //Quota Constants
         const int qMin = 1;//Understood as very bad
@@ -61,7 +61,7 @@ namespace KanbanStationsDashBorad
             {
                 profileQuota();
                 ProductionBarIni();
-                if (isConnecting)
+                if (isConnected)
                 {
                     ConnectionPic.Image = Properties.Resources.ok;
                     startBtn.Enabled = true;
@@ -257,11 +257,11 @@ namespace KanbanStationsDashBorad
                     }
 
                 }
-                isConnecting = true;
+                isConnected = true;
             }
             catch
             {
-                isConnecting = false;
+                isConnected = false;
                 MessageBox.Show("Unable to retrieve station data.\nPlease check database connection config file\n" +
                 "The incorrect database may have been chosen.","Database Read Error",MessageBoxButtons.OK,MessageBoxIcon.Error);
                 this.Close();
@@ -271,7 +271,7 @@ namespace KanbanStationsDashBorad
 
         private void ProductionBarIni()
         {
-            if (isConnecting)
+            if (isConnected)
             {
                 p1PassBar.Maximum = JouniorMax;
                 p1FailBar.Maximum = JouniorMax;
