@@ -4,12 +4,9 @@ namespace BinDashBoard
 {
     class DashBoardConnection
     {
-        string DashBoardConnectionString = "";
-
         public string KanbanConnection()
         {
-            DashBoardConnectionString = ConfigurationManager.ConnectionStrings["conn"].ConnectionString;
-            return DashBoardConnectionString;
+            return ConfigurationManager.ConnectionStrings["conn"].ConnectionString;
         }
     }
 }

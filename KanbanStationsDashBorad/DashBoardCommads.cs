@@ -5,14 +5,11 @@ namespace KanbanStationsDashBorad
 
         public string GetStations()
         {
-            string GetSatationString = "sp_DashBoardgetstation";
-            return GetSatationString;
+            return "sp_DashBoardgetstation";
         }
         public string GetPassFail()
         {
-            string GetPassFailString = "sp_DashBoardpassfail";
-
-            return GetPassFailString;
+            return "sp_DashBoardpassfail";
         }
 
     }
