@@ -106,7 +106,7 @@ namespace BinDashBoard {
             connectBtn.Enabled = false;
             startBtn.Enabled = false;
             stopBtn.Enabled = true;
-            DashboardRefresh.Interval = (Convert.ToInt32(RefreshRate.Value));
+            DashboardRefresh.Interval = RefreshRate.Value;
             DashboardRefresh.Start();
         }
 
@@ -115,7 +115,7 @@ namespace BinDashBoard {
             DashboardRefresh.Stop();
             startBtn.Enabled = true;
             stopBtn.Enabled = false;
-            runningPIC.Image = (Image)BinDashBoard.Properties.Resources.standby;
+            runningPIC.Image = BinDashBoard.Properties.Resources.standby;
             isRunning = false;
             LoadStationIds();
         }
@@ -173,7 +173,7 @@ namespace BinDashBoard {
 
         //Update dashboard refresh interval
         private void RefreshRate_Scroll(object sender, EventArgs e) {
-            DashboardRefresh.Interval = (Convert.ToInt32(RefreshRate.Value));
+            DashboardRefresh.Interval = RefreshRate.Value;
         }
 
         //Updates bin percentages and progress bar colours on a refresh timer event
@@ -287,12 +287,12 @@ namespace BinDashBoard {
                 this.KanbanStationBox.DataSource = BinCommand(DBCMD.GetBinID());
                 this.KanbanStationBox.DisplayMember = "station_id";
                 this.KanbanStationBox.ValueMember = "date_production";
-                connectionPIC.Image = (Image)BinDashBoard.Properties.Resources.ok;
+                connectionPIC.Image = BinDashBoard.Properties.Resources.ok;
                 KanbanStationBox.Enabled = true;
                 stationUpdate.Enabled = true;
             }
             catch {
-                connectionPIC.Image = (Image)BinDashBoard.Properties.Resources.error;
+                connectionPIC.Image = BinDashBoard.Properties.Resources.error;
                 MessageBox.Show("Unable to retrieve station data.\nPlease check database connection config file\nThe incorrect database may have been chosen.", "Database Read Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Close();
             }
@@ -333,7 +333,7 @@ namespace BinDashBoard {
                     startBtn.Enabled = true;
                     RefreshRate.Enabled = true;
                 }
-                runningPIC.Image = (Image)BinDashBoard.Properties.Resources.waiting;
+                runningPIC.Image = BinDashBoard.Properties.Resources.waiting;
             }
             catch {
                 MessageBox.Show("Please select a station number", "Select A Station Number", MessageBoxButtons.OK, MessageBoxIcon.Information); //Please select a station number
@@ -344,7 +344,7 @@ namespace BinDashBoard {
         private void StationSelection() {
             OleDbConnection cn = null;
             try {
-                runningPIC.Image = (Image)BinDashBoard.Properties.Resources.waiting;
+                runningPIC.Image = BinDashBoard.Properties.Resources.waiting;
                 cn = new OleDbConnection(DashBoardConnectionString);
                 OleDbCommand cmd = new OleDbCommand(DBCMD.GetBinData(), cn);
                 cmd.CommandType = CommandType.StoredProcedure;
@@ -384,7 +384,7 @@ namespace BinDashBoard {
                 BulbValue = Convert.ToInt32(paramBulbOut.Value);
                 BezelValue = Convert.ToInt32(paramBezelOut.Value);
                 isRunning = true;
-                runningPIC.Image = (Image)BinDashBoard.Properties.Resources.ok;
+                runningPIC.Image = BinDashBoard.Properties.Resources.ok;
             }
             catch {
                 if (cn != null) {
@@ -395,7 +395,7 @@ namespace BinDashBoard {
                 startBtn.Enabled = true;
                 stopBtn.Enabled = false;
                 isRunning = false;
-                runningPIC.Image = (Image)BinDashBoard.Properties.Resources.error;
+                runningPIC.Image = BinDashBoard.Properties.Resources.error;
             }
         }
 
@@ -454,7 +454,7 @@ namespace BinDashBoard {
                 }
                 KanbanStationBox.Enabled = false;
                 stationUpdate.Enabled = false;
-                connectionPIC.Image = (Image)BinDashBoard.Properties.Resources.error;
+                connectionPIC.Image = BinDashBoard.Properties.Resources.error;
                 MessageBox.Show("Unable to retrieve parts data.\nPlease check database connection settings\nThe incorrect database may have been chosen.", "Database Read Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 DashBoardConnectionString = DBCON.KanbanConnection();
             }

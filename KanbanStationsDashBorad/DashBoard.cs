@@ -583,7 +583,7 @@ namespace KanbanStationsDashBorad
 
         private void refreshInterval_Scroll(object sender, EventArgs e)
         {
-            refreahRate.Interval = Convert.ToInt32(refreshInterval.Value);
+            refreahRate.Interval = refreshInterval.Value;
         }
     }
 }
